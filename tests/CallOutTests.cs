@@ -288,14 +288,13 @@ namespace tests
         public void FillMessageObjectReturnsQuietlyWithoutASessionManager(Type type, string missing)
         {
             dynamic callOut = Activator.CreateInstance(type);
-            var context = new HttpContext(new HttpRequest("", "http://localhost/", ""), new HttpResponse(TextWriter.Null));
             if (missing == "no SessionManager entry")
             {
                 example.Host.OpenSession(null);
             }
             else
             {
-                HttpContext.Current = missing == "no session" ? context : null;
+                HttpContext.Current = missing == "no session" ? new HttpContext(new HttpRequest("", "http://localhost/", ""), new HttpResponse(TextWriter.Null)) : null;
             }
             callOut.FillMessageObject("cplaudef : PerformTask()", "ILBO0009", "service failed");
         }
