@@ -10,14 +10,13 @@ namespace cplaudef_
         //!** C# code for AttributeID: ilbo_ce_ui_prf_gen_controlevnt_c_code Started
         public Ramco.VW.RT.Web.Controls.IControl GetControl(string sControlID)
         {
-            // The try only covers a local null assignment. It is kept so that reporting stays
+            // The try only covers the return of null. It is kept so that reporting stays
             // uniform if lookup code is added inside it.
             try
             {
                 // A null control tells the caller that this hook supplies no control for
                 // sControlID.
-                Ramco.VW.RT.Web.Controls.IControl lstrctrl = null;
-                return lstrctrl;
+                return null;
             }
             catch (System.Exception ex)
             {
@@ -38,8 +37,7 @@ namespace cplaudef_
             {
                 // An empty string is returned for any link, data item and instance. The value is
                 // never null.
-                string lstrRetVal = "";
-                return lstrRetVal;
+                return "";
             }
             catch (System.Exception ex)
             {
@@ -83,8 +81,7 @@ namespace cplaudef_
         {
             try
             {
-                Ramco.VW.RT.Web.Controls.IGlobalVariable lcoGVariable = null;
-                return lcoGVariable;
+                return null;
             }
             catch (System.Exception ex)
             {
@@ -101,8 +98,7 @@ namespace cplaudef_
             sTargetURL = "";
             try
             {
-                bool lbRetVal = true;
-                return lbRetVal;
+                return true;
             }
             catch (System.Exception ex)
             {
@@ -117,8 +113,7 @@ namespace cplaudef_
             try
             {
                 // One instance is reported for every link and data item. The count is never zero.
-                long lnInstances = 1;
-                return lnInstances;
+                return 1;
             }
             catch (System.Exception ex)
             {
@@ -134,8 +129,7 @@ namespace cplaudef_
             {
                 // True lets the stage go on. These pre-process hooks never return false from the
                 // shown body.
-                bool pass = true;
-                return pass;
+                return true;
             }
             catch (System.Exception ex)
             {
@@ -151,8 +145,7 @@ namespace cplaudef_
         {
             try
             {
-                bool pass = true;
-                return pass;
+                return true;
             }
             catch (System.Exception ex)
             {
@@ -166,8 +159,7 @@ namespace cplaudef_
         {
             try
             {
-                bool pass = true;
-                return pass;
+                return true;
             }
             catch (System.Exception ex)
             {
@@ -221,8 +213,7 @@ namespace cplaudef_
             try
             {
                 // An empty string is returned for every tab name.
-                string lsURL = "";
-                return lsURL;
+                return "";
             }
             catch (System.Exception ex)
             {
@@ -253,8 +244,7 @@ namespace cplaudef_
             {
                 // This returns a boxed true for every context name. The GetContextValue_Start,
                 // _End and _ErrHdlr hooks return null instead.
-                object lvarRetVal = true;
-                return lvarRetVal;
+                return true;
             }
             catch (System.Exception ex)
             {
@@ -270,8 +260,7 @@ namespace cplaudef_
             // failures never reach the session messages.
             try
             {
-                bool pass = true;
-                return pass;
+                return true;
             }
             catch (System.Exception ex)
             {
@@ -285,8 +274,7 @@ namespace cplaudef_
         {
             try
             {
-                bool pass = true;
-                return pass;
+                return true;
             }
             catch (System.Exception ex)
             {
@@ -300,8 +288,7 @@ namespace cplaudef_
         {
             try
             {
-                bool pass = true;
-                return pass;
+                return true;
             }
             catch (System.Exception ex)
             {
@@ -313,8 +300,7 @@ namespace cplaudef_
         {
             try
             {
-                bool pass = true;
-                return pass;
+                return true;
             }
             catch (System.Exception ex)
             {
@@ -328,8 +314,7 @@ namespace cplaudef_
         {
             try
             {
-                bool pass = true;
-                return pass;
+                return true;
             }
             catch (System.Exception ex)
             {
@@ -341,8 +326,7 @@ namespace cplaudef_
         {
             try
             {
-                bool pass = true;
-                return pass;
+                return true;
             }
             catch (System.Exception ex)
             {
@@ -356,8 +340,7 @@ namespace cplaudef_
         {
             try
             {
-                bool pass = true;
-                return pass;
+                return true;
             }
             catch (System.Exception ex)
             {
@@ -369,8 +352,7 @@ namespace cplaudef_
         {
             try
             {
-                bool pass = true;
-                return pass;
+                return true;
             }
             catch (System.Exception ex)
             {
@@ -648,8 +630,7 @@ namespace cplaudef_
             // Null means this hook supplies no control, so the caller's own lookup result stands.
             try
             {
-                Ramco.VW.RT.Web.Controls.IControl lstrctrl = null;
-                return lstrctrl;
+                return null;
             }
             catch (System.Exception ex)
             {
@@ -662,8 +643,7 @@ namespace cplaudef_
         {
             try
             {
-                Ramco.VW.RT.Web.Controls.IControl lstrctrl = null;
-                return lstrctrl;
+                return null;
             }
             catch (System.Exception ex)
             {
@@ -678,8 +658,7 @@ namespace cplaudef_
         {
             try
             {
-                Ramco.VW.RT.Web.Controls.IControl lstrctrl = null;
-                return lstrctrl;
+                return null;
             }
             catch (System.Exception ex)
             {
@@ -692,8 +671,7 @@ namespace cplaudef_
         {
             try
             {
-                Ramco.VW.RT.Web.Controls.IControl lstrctrl = null;
-                return lstrctrl;
+                return null;
             }
             catch (System.Exception ex)
             {
@@ -708,8 +686,7 @@ namespace cplaudef_
             // Null is returned whatever exception exx holds, and exx is left unchanged.
             try
             {
-                Ramco.VW.RT.Web.Controls.IControl lstrctrl = null;
-                return lstrctrl;
+                return null;
             }
             catch (System.Exception ex)
             {
@@ -722,8 +699,7 @@ namespace cplaudef_
         {
             try
             {
-                Ramco.VW.RT.Web.Controls.IControl lstrctrl = null;
-                return lstrctrl;
+                return null;
             }
             catch (System.Exception ex)
             {
@@ -739,8 +715,7 @@ namespace cplaudef_
             // so the caller's values are left as they are.
             try
             {
-                string lstrRetVal = "";
-                return lstrRetVal;
+                return "";
             }
             catch (System.Exception ex)
             {
@@ -753,8 +728,7 @@ namespace cplaudef_
         {
             try
             {
-                string lstrRetVal = "";
-                return lstrRetVal;
+                return "";
             }
             catch (System.Exception ex)
             {
@@ -768,8 +742,7 @@ namespace cplaudef_
         {
             try
             {
-                string lstrRetVal = "";
-                return lstrRetVal;
+                return "";
             }
             catch (System.Exception ex)
             {
@@ -782,8 +755,7 @@ namespace cplaudef_
         {
             try
             {
-                string lstrRetVal = "";
-                return lstrRetVal;
+                return "";
             }
             catch (System.Exception ex)
             {
@@ -799,8 +771,7 @@ namespace cplaudef_
             // left unchanged.
             try
             {
-                string lstrRetVal = "";
-                return lstrRetVal;
+                return "";
             }
             catch (System.Exception ex)
             {
@@ -813,8 +784,7 @@ namespace cplaudef_
         {
             try
             {
-                string lstrRetVal = "";
-                return lstrRetVal;
+                return "";
             }
             catch (System.Exception ex)
             {
@@ -829,8 +799,7 @@ namespace cplaudef_
             // One instance is returned even when the caller's htContextItems is empty.
             try
             {
-                long lnInstances = 1;
-                return lnInstances;
+                return 1;
             }
             catch (System.Exception ex)
             {
@@ -843,8 +812,7 @@ namespace cplaudef_
         {
             try
             {
-                long lnInstances = 1;
-                return lnInstances;
+                return 1;
             }
             catch (System.Exception ex)
             {
@@ -858,8 +826,7 @@ namespace cplaudef_
         {
             try
             {
-                long lnInstances = 1;
-                return lnInstances;
+                return 1;
             }
             catch (System.Exception ex)
             {
@@ -872,8 +839,7 @@ namespace cplaudef_
         {
             try
             {
-                long lnInstances = 1;
-                return lnInstances;
+                return 1;
             }
             catch (System.Exception ex)
             {
@@ -888,8 +854,7 @@ namespace cplaudef_
             // sees at least one instance.
             try
             {
-                long lnInstances = 1;
-                return lnInstances;
+                return 1;
             }
             catch (System.Exception ex)
             {
@@ -902,8 +867,7 @@ namespace cplaudef_
         {
             try
             {
-                long lnInstances = 1;
-                return lnInstances;
+                return 1;
             }
             catch (System.Exception ex)
             {
@@ -998,8 +962,7 @@ namespace cplaudef_
             // interface method GetVariable(string) above is separate and also returns null.
             try
             {
-                Ramco.VW.RT.Web.Controls.IGlobalVariable lcoGVariable = null;
-                return lcoGVariable;
+                return null;
             }
             catch (System.Exception ex)
             {
@@ -1012,8 +975,7 @@ namespace cplaudef_
         {
             try
             {
-                Ramco.VW.RT.Web.Controls.IGlobalVariable lcoGVariable = null;
-                return lcoGVariable;
+                return null;
             }
             catch (System.Exception ex)
             {
@@ -1032,8 +994,7 @@ namespace cplaudef_
             sTargetURL = "";
             try
             {
-                bool lbRetVal = true;
-                return lbRetVal;
+                return true;
             }
             catch (System.Exception ex)
             {
@@ -1047,8 +1008,7 @@ namespace cplaudef_
             sTargetURL = "";
             try
             {
-                bool lbRetVal = true;
-                return lbRetVal;
+                return true;
             }
             catch (System.Exception ex)
             {
@@ -1063,8 +1023,7 @@ namespace cplaudef_
             sTargetURL = "";
             try
             {
-                bool lbRetVal = true;
-                return lbRetVal;
+                return true;
             }
             catch (System.Exception ex)
             {
@@ -1078,8 +1037,7 @@ namespace cplaudef_
             sTargetURL = "";
             try
             {
-                bool lbRetVal = true;
-                return lbRetVal;
+                return true;
             }
             catch (System.Exception ex)
             {
@@ -1094,8 +1052,7 @@ namespace cplaudef_
             sTargetURL = "";
             try
             {
-                bool lbRetVal = true;
-                return lbRetVal;
+                return true;
             }
             catch (System.Exception ex)
             {
@@ -1109,8 +1066,7 @@ namespace cplaudef_
             sTargetURL = "";
             try
             {
-                bool lbRetVal = true;
-                return lbRetVal;
+                return true;
             }
             catch (System.Exception ex)
             {
@@ -1126,8 +1082,7 @@ namespace cplaudef_
             sTargetURL = "";
             try
             {
-                bool lbRetVal = true;
-                return lbRetVal;
+                return true;
             }
             catch (System.Exception ex)
             {
@@ -1141,8 +1096,7 @@ namespace cplaudef_
             sTargetURL = "";
             try
             {
-                bool lbRetVal = true;
-                return lbRetVal;
+                return true;
             }
             catch (System.Exception ex)
             {
@@ -1156,8 +1110,7 @@ namespace cplaudef_
             sTargetURL = "";
             try
             {
-                bool lbRetVal = true;
-                return lbRetVal;
+                return true;
             }
             catch (System.Exception ex)
             {
@@ -1171,8 +1124,7 @@ namespace cplaudef_
             sTargetURL = "";
             try
             {
-                bool lbRetVal = true;
-                return lbRetVal;
+                return true;
             }
             catch (System.Exception ex)
             {
@@ -1188,8 +1140,7 @@ namespace cplaudef_
             sTargetURL = "";
             try
             {
-                bool lbRetVal = true;
-                return lbRetVal;
+                return true;
             }
             catch (System.Exception ex1)
             {
@@ -1204,8 +1155,7 @@ namespace cplaudef_
             sTargetURL = "";
             try
             {
-                bool lbRetVal = true;
-                return lbRetVal;
+                return true;
             }
             catch (System.Exception ex1)
             {
@@ -1324,8 +1274,7 @@ namespace cplaudef_
             // The PreProcess1 stage hooks report under ILBO0011.
             try
             {
-                bool pass = true;
-                return pass;
+                return true;
             }
             catch (System.Exception ex)
             {
@@ -1338,8 +1287,7 @@ namespace cplaudef_
         {
             try
             {
-                bool pass = true;
-                return pass;
+                return true;
             }
             catch (System.Exception ex)
             {
@@ -1354,8 +1302,7 @@ namespace cplaudef_
         {
             try
             {
-                bool pass = true;
-                return pass;
+                return true;
             }
             catch (System.Exception ex)
             {
@@ -1368,8 +1315,7 @@ namespace cplaudef_
         {
             try
             {
-                bool pass = true;
-                return pass;
+                return true;
             }
             catch (System.Exception ex)
             {
@@ -1383,8 +1329,7 @@ namespace cplaudef_
         {
             try
             {
-                bool pass = true;
-                return pass;
+                return true;
             }
             catch (System.Exception ex1)
             {
@@ -1397,8 +1342,7 @@ namespace cplaudef_
         {
             try
             {
-                bool pass = true;
-                return pass;
+                return true;
             }
             catch (System.Exception ex1)
             {
@@ -1413,8 +1357,7 @@ namespace cplaudef_
             // The PreProcess2 stage hooks report under ILBO0012.
             try
             {
-                bool pass = true;
-                return pass;
+                return true;
             }
             catch (System.Exception ex)
             {
@@ -1427,8 +1370,7 @@ namespace cplaudef_
         {
             try
             {
-                bool pass = true;
-                return pass;
+                return true;
             }
             catch (System.Exception ex)
             {
@@ -1444,8 +1386,7 @@ namespace cplaudef_
             // ILBO0012.
             try
             {
-                bool pass = true;
-                return pass;
+                return true;
             }
             catch (System.Exception ex)
             {
@@ -1458,8 +1399,7 @@ namespace cplaudef_
         {
             try
             {
-                bool pass = true;
-                return pass;
+                return true;
             }
             catch (System.Exception ex)
             {
@@ -1473,8 +1413,7 @@ namespace cplaudef_
         {
             try
             {
-                bool pass = true;
-                return pass;
+                return true;
             }
             catch (System.Exception ex)
             {
@@ -1487,8 +1426,7 @@ namespace cplaudef_
         {
             try
             {
-                bool pass = true;
-                return pass;
+                return true;
             }
             catch (System.Exception ex)
             {
@@ -1502,8 +1440,7 @@ namespace cplaudef_
         {
             try
             {
-                bool pass = true;
-                return pass;
+                return true;
             }
             catch (System.Exception ex1)
             {
@@ -1516,8 +1453,7 @@ namespace cplaudef_
         {
             try
             {
-                bool pass = true;
-                return pass;
+                return true;
             }
             catch (System.Exception ex1)
             {
@@ -1532,8 +1468,7 @@ namespace cplaudef_
             // The PreProcess3 stage hooks report under ILBO0013.
             try
             {
-                bool pass = true;
-                return pass;
+                return true;
             }
             catch (System.Exception ex)
             {
@@ -1546,8 +1481,7 @@ namespace cplaudef_
         {
             try
             {
-                bool pass = true;
-                return pass;
+                return true;
             }
             catch (System.Exception ex)
             {
@@ -1563,8 +1497,7 @@ namespace cplaudef_
             // ILBO0013.
             try
             {
-                bool pass = true;
-                return pass;
+                return true;
             }
             catch (System.Exception ex)
             {
@@ -1577,8 +1510,7 @@ namespace cplaudef_
         {
             try
             {
-                bool pass = true;
-                return pass;
+                return true;
             }
             catch (System.Exception ex)
             {
@@ -1592,8 +1524,7 @@ namespace cplaudef_
         {
             try
             {
-                bool pass = true;
-                return pass;
+                return true;
             }
             catch (System.Exception ex)
             {
@@ -1606,8 +1537,7 @@ namespace cplaudef_
         {
             try
             {
-                bool pass = true;
-                return pass;
+                return true;
             }
             catch (System.Exception ex)
             {
@@ -1621,8 +1551,7 @@ namespace cplaudef_
         {
             try
             {
-                bool pass = true;
-                return pass;
+                return true;
             }
             catch (System.Exception ex1)
             {
@@ -1635,8 +1564,7 @@ namespace cplaudef_
         {
             try
             {
-                bool pass = true;
-                return pass;
+                return true;
             }
             catch (System.Exception ex1)
             {
@@ -1652,8 +1580,7 @@ namespace cplaudef_
             {
                 // Null is returned for every context name, unlike the interface method
                 // GetContextValue, which returns true.
-                object lvarRetVal = null;
-                return lvarRetVal;
+                return null;
             }
             catch (System.Exception ex)
             {
@@ -1666,8 +1593,7 @@ namespace cplaudef_
         {
             try
             {
-                object lvarRetVal = null;
-                return lvarRetVal;
+                return null;
             }
             catch (System.Exception ex)
             {
@@ -1681,8 +1607,7 @@ namespace cplaudef_
         {
             try
             {
-                object lvarRetVal = null;
-                return lvarRetVal;
+                return null;
             }
             catch (System.Exception ex)
             {
@@ -1695,8 +1620,7 @@ namespace cplaudef_
         {
             try
             {
-                object lvarRetVal = null;
-                return lvarRetVal;
+                return null;
             }
             catch (System.Exception ex)
             {
@@ -1709,8 +1633,7 @@ namespace cplaudef_
         {
             try
             {
-                object lvarRetVal = null;
-                return lvarRetVal;
+                return null;
             }
             catch (System.Exception ex1)
             {
@@ -1723,8 +1646,7 @@ namespace cplaudef_
         {
             try
             {
-                object lvarRetVal = null;
-                return lvarRetVal;
+                return null;
             }
             catch (System.Exception ex1)
             {
@@ -1929,8 +1851,7 @@ namespace cplaudef_
             // An empty string is returned for every tab.
             try
             {
-                string lsURL = "";
-                return lsURL;
+                return "";
             }
             catch (System.Exception ex)
             {
@@ -1944,8 +1865,7 @@ namespace cplaudef_
         {
             try
             {
-                string lsURL = "";
-                return lsURL;
+                return "";
             }
             catch (System.Exception ex)
             {
@@ -1958,8 +1878,7 @@ namespace cplaudef_
         {
             try
             {
-                string lsURL = "";
-                return lsURL;
+                return "";
             }
             catch (System.Exception ex1)
             {
